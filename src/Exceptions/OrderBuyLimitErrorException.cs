@@ -1,0 +1,18 @@
+/*
+ * Business error raised with the exceeded-quantity code. It is logged as a warning, with the given
+ * name stored as exception data.
+ */
+using Microsoft.Extensions.Logging;
+using Volo.Abp;
+
+namespace QuaviNia.XTime.Wechat.API.Exceptions
+{
+    public class OrderBuyLimitErrorException : BusinessException
+    {
+        public OrderBuyLimitErrorException(string name)
+            : base(APIErrorCodes.ExceededQuantityLimitError, null, null, null, LogLevel.Warning)
+        {
+            WithData("name", name);
+        }
+    }
+}

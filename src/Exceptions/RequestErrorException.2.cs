@@ -1,0 +1,16 @@
+using Microsoft.Extensions.Logging;
+using Volo.Abp;
+
+namespace QuaviNia.XTime.Wechat.API.Exceptions;
+
+/// <summary>
+/// Thrown when a request fails, naming the affected item.
+/// </summary>
+public class RequestErrorException : BusinessException
+{
+    public RequestErrorException(string name)
+        : base(code: APIErrorCodes.RequestError, logLevel: LogLevel.Warning)
+    {
+        WithData("name", name);
+    }
+}

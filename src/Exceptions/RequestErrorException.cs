@@ -1,0 +1,18 @@
+/*
+ * Generic request-failure business error at warning level, storing the given name as exception
+ * data.
+ */
+using Microsoft.Extensions.Logging;
+using Volo.Abp;
+
+namespace QuaviNia.XTime.Wechat.API.Exceptions
+{
+    public class RequestErrorException : BusinessException
+    {
+        public RequestErrorException(string name)
+            : base(APIErrorCodes.RequestError, null, null, null, LogLevel.Warning)
+        {
+            WithData("name", name);
+        }
+    }
+}

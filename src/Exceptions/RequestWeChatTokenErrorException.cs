@@ -1,0 +1,18 @@
+/*
+ * Business error for a failed token request. It is logged as a warning and records the given name
+ * under the data key "name".
+ */
+using Microsoft.Extensions.Logging;
+using Volo.Abp;
+
+namespace QuaviNia.XTime.Wechat.API.Exceptions
+{
+    public class RequestWeChatTokenErrorException : BusinessException
+    {
+        public RequestWeChatTokenErrorException(string name)
+            : base(APIErrorCodes.RequestWeChatTokenError, null, null, null, LogLevel.Warning)
+        {
+            WithData("name", name);
+        }
+    }
+}

@@ -1,0 +1,17 @@
+/*
+ * Catch-all system business error at warning level, keeping the given name as exception data.
+ */
+using Microsoft.Extensions.Logging;
+using Volo.Abp;
+
+namespace QuaviNia.XTime.Wechat.API.Exceptions
+{
+    public class SystemErrorException : BusinessException
+    {
+        public SystemErrorException(string name)
+            : base(APIErrorCodes.SystemError, null, null, null, LogLevel.Warning)
+        {
+            WithData("name", name);
+        }
+    }
+}
