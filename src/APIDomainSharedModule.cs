@@ -16,6 +16,10 @@ using QuaviNia.XTime.Site;
 
 namespace QuaviNia.XTime.Wechat.API;
 
+/// <summary>
+/// Module dependencies come first so AbpValidationResource exists when this module adds it as a
+/// base type.
+/// </summary>
 [DependsOn(
     typeof(AbpValidationModule),
     typeof(AbpDddDomainSharedModule),
@@ -32,6 +36,8 @@ public class APIDomainSharedModule : AbpModule
 
         Configure<AbpLocalizationOptions>(options =>
         {
+            // English is the default culture; texts from AbpValidationResource fill keys that
+            // /Localization/API lacks.
             options.Resources
                 .Add<APIResource>("en")
                 .AddBaseTypes(typeof(AbpValidationResource))
@@ -39,9 +45,9 @@ public class APIDomainSharedModule : AbpModule
         });
 
         Configure<AbpExceptionLocalizationOptions>(options => {
-            // Error codes in the "API" namespace are looked up as keys in APIResource when
-            // exceptions are localized.
-            options.MapCodeNamespace("API", typeof(APIResource));
+            // Errors whose code starts with "Wechat.API" are looked up in APIResource, keyed by
+            // the full code.
+            options.MapCodeNamespace(APIErrorCodes.ModuleName, typeof(APIResource));
         });
     }
 }

@@ -9,7 +9,8 @@ namespace QuaviNia.XTime.Wechat.API
     {
         /// <summary>
         /// Prefix for every code below; changing it changes every code and the keys their texts are
-        /// found under.
+        /// found under. This prefix must match the namespace mapped in the module so error texts
+        /// resolve.
         /// </summary>
         public const string ModuleName = "Wechat.API";
 
@@ -18,6 +19,10 @@ namespace QuaviNia.XTime.Wechat.API
         /// </summary>
         public const string SystemError = ModuleName + ":00000";
 
+        /// <summary>
+        /// Each code is "Wechat.API:" plus a five-digit number, for example "Wechat.API:00001"; codes
+        /// must stay unique.
+        /// </summary>
         public const string ParameterTypeError = ModuleName + ":00001";
 
         public const string ParameterValueError = ModuleName + ":00002";

@@ -7,6 +7,9 @@ using Volo.Abp;
 
 namespace QuaviNia.XTime.Wechat.API.Exceptions
 {
+    /// <summary>
+    /// Carries the exceeded-quantity code although the class is named after order buy limits.
+    /// </summary>
     public class OrderBuyLimitErrorException : BusinessException
     {
         public OrderBuyLimitErrorException(string name)

@@ -7,6 +7,9 @@ using Volo.Abp;
 
 namespace QuaviNia.XTime.Wechat.API.Exceptions
 {
+    /// <summary>
+    /// Thrown when a request fails, naming the affected item.
+    /// </summary>
     public class RequestErrorException : BusinessException
     {
         public RequestErrorException(string name)
