@@ -7,6 +7,7 @@ using Microsoft.Extensions.Localization;
 using Volo.Abp.Localization;
 using Volo.Abp.Modularity;
 using Volo.Abp.Validation.Localization;
+using Volo.Abp.VirtualFileSystem;
 
 namespace Volo.Abp.Validation
 {
@@ -16,9 +17,16 @@ namespace Volo.Abp.Validation
         {
             context.Services.AddSingleton<IStringLocalizerFactory, AbpStringLocalizerFactory>();
 
+            Configure<AbpVirtualFileSystemOptions>(options =>
+            {
+                options.FileSets.AddEmbedded<AbpValidationModule>();
+            });
+
             Configure<AbpLocalizationOptions>(options =>
             {
-                options.Resources.Add<AbpValidationResource>("en");
+                options.Resources
+                    .Add<AbpValidationResource>("en")
+                    .AddVirtualJson("/Localization/Validation");
             });
         }
     }
