@@ -43,25 +43,18 @@ public class AbpStringLocalizerFactory(
                 }
             }
 
-            foreach (var culture in new[] { resource.DefaultCultureName, key.Item2 })
+            var files =
+                from culture in new[] { resource.DefaultCultureName, key.Item2 }
+                from path in resource.VirtualJsonPaths
+                from fileSet in virtualFileSystemOptions.Value.FileSets
+                select fileSet.GetFileInfo($"{path}/{culture}.json");
+            foreach (var file in files.Where(file => file.Exists))
             {
-                foreach (var path in resource.VirtualJsonPaths)
+                using var stream = file.CreateReadStream();
+                using var json = JsonDocument.Parse(stream);
+                foreach (var text in json.RootElement.GetProperty("texts").EnumerateObject())
                 {
-                    foreach (var fileSet in virtualFileSystemOptions.Value.FileSets)
-                    {
-                        var file = fileSet.GetFileInfo($"{path}/{culture}.json");
-                        if (!file.Exists)
-                        {
-                            continue;
-                        }
-
-                        using var stream = file.CreateReadStream();
-                        using var json = JsonDocument.Parse(stream);
-                        foreach (var text in json.RootElement.GetProperty("texts").EnumerateObject())
-                        {
-                            texts[text.Name] = text.Value.GetString()!;
-                        }
-                    }
+                    texts[text.Name] = text.Value.GetString()!;
                 }
             }
 
