@@ -44,7 +44,7 @@ public class AbpStringLocalizerFactory(
             }
 
             var files =
-                from culture in new[] { resource.DefaultCultureName, key.Item2 }
+                from culture in new[] { resource.DefaultCultureName, key.Item2 }.Distinct()
                 from path in resource.VirtualJsonPaths
                 from fileSet in virtualFileSystemOptions.Value.FileSets
                 select fileSet.GetFileInfo($"{path}/{culture}.json");
