@@ -10,7 +10,7 @@ namespace QuaviNia.XTime.Wechat.API.Exceptions
     public class CreateMiniProgramQRCodeErrorException : BusinessException
     {
         public CreateMiniProgramQRCodeErrorException(string name)
-            : base(APIErrorCodes.CreateMiniProgramQRCodeError, null, null, null, LogLevel.Warning)
+            : base(code: APIErrorCodes.CreateMiniProgramQRCodeError, logLevel: LogLevel.Warning)
         {
             WithData("name", name);
         }

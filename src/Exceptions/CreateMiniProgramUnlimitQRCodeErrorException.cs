@@ -10,7 +10,7 @@ namespace QuaviNia.XTime.Wechat.API.Exceptions
     public class CreateMiniProgramUnlimitQRCodeErrorException : BusinessException
     {
         public CreateMiniProgramUnlimitQRCodeErrorException(string name)
-            : base(APIErrorCodes.CreateMiniProgramUnlimitQRCodeError, null, null, null, LogLevel.Warning)
+            : base(code: APIErrorCodes.CreateMiniProgramUnlimitQRCodeError, logLevel: LogLevel.Warning)
         {
             WithData("name", name);
         }

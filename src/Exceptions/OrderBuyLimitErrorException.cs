@@ -13,7 +13,7 @@ namespace QuaviNia.XTime.Wechat.API.Exceptions
     public class OrderBuyLimitErrorException : BusinessException
     {
         public OrderBuyLimitErrorException(string name)
-            : base(APIErrorCodes.ExceededQuantityLimitError, null, null, null, LogLevel.Warning)
+            : base(code: APIErrorCodes.ExceededQuantityLimitError, logLevel: LogLevel.Warning)
         {
             WithData("name", name);
         }

@@ -13,7 +13,7 @@ namespace QuaviNia.XTime.Wechat.API.Exceptions
     public class RequestErrorException : BusinessException
     {
         public RequestErrorException(string name)
-            : base(APIErrorCodes.RequestError, null, null, null, LogLevel.Warning)
+            : base(code: APIErrorCodes.RequestError, logLevel: LogLevel.Warning)
         {
             WithData("name", name);
         }

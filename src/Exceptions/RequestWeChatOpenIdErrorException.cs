@@ -10,7 +10,7 @@ namespace QuaviNia.XTime.Wechat.API.Exceptions
     public class RequestWeChatOpenIdErrorException : BusinessException
     {
         public RequestWeChatOpenIdErrorException(string name)
-            : base(APIErrorCodes.RequestWeChatOpenIdError, null, null, null, LogLevel.Warning)
+            : base(code: APIErrorCodes.RequestWeChatOpenIdError, logLevel: LogLevel.Warning)
         {
             WithData("name", name);
         }

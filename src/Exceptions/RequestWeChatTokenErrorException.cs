@@ -10,7 +10,7 @@ namespace QuaviNia.XTime.Wechat.API.Exceptions
     public class RequestWeChatTokenErrorException : BusinessException
     {
         public RequestWeChatTokenErrorException(string name)
-            : base(APIErrorCodes.RequestWeChatTokenError, null, null, null, LogLevel.Warning)
+            : base(code: APIErrorCodes.RequestWeChatTokenError, logLevel: LogLevel.Warning)
         {
             WithData("name", name);
         }

@@ -10,7 +10,7 @@ namespace QuaviNia.XTime.Wechat.API.Exceptions
     public class RequestWeChatUserInfoErrorException : BusinessException
     {
         public RequestWeChatUserInfoErrorException(string name)
-            : base(APIErrorCodes.RequestWeChatUserInfoError, null, null, null, LogLevel.Warning)
+            : base(code: APIErrorCodes.RequestWeChatUserInfoError, logLevel: LogLevel.Warning)
         {
             WithData("name", name);
         }

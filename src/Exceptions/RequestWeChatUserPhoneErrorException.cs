@@ -10,7 +10,7 @@ namespace QuaviNia.XTime.Wechat.API.Exceptions
     public class RequestWeChatUserPhoneErrorException : BusinessException
     {
         public RequestWeChatUserPhoneErrorException(string name)
-            : base(APIErrorCodes.RequestWeChatUserPhoneError, null, null, null, LogLevel.Warning)
+            : base(code: APIErrorCodes.RequestWeChatUserPhoneError, logLevel: LogLevel.Warning)
         {
             WithData("name", name);
         }

@@ -9,7 +9,7 @@ namespace QuaviNia.XTime.Wechat.API.Exceptions
     public class SystemErrorException : BusinessException
     {
         public SystemErrorException(string name)
-            : base(APIErrorCodes.SystemError, null, null, null, LogLevel.Warning)
+            : base(code: APIErrorCodes.SystemError, logLevel: LogLevel.Warning)
         {
             WithData("name", name);
         }
