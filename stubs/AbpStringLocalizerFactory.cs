@@ -17,7 +17,7 @@ public class AbpStringLocalizerFactory(
     IOptions<AbpLocalizationOptions> localizationOptions,
     IOptions<AbpVirtualFileSystemOptions> virtualFileSystemOptions) : IStringLocalizerFactory
 {
-    private readonly ConcurrentDictionary<(Type, string), Dictionary<string, string>> _texts = new();
+    private readonly ConcurrentDictionary<(Type Resource, string Culture), Dictionary<string, string>> _texts = new();
 
     public IStringLocalizer Create(Type resourceSource)
     {
@@ -44,7 +44,7 @@ public class AbpStringLocalizerFactory(
             }
 
             var files =
-                from culture in new[] { resource.DefaultCultureName, key.Item2 }.Distinct()
+                from culture in new[] { resource.DefaultCultureName, key.Culture }.Distinct()
                 from path in resource.VirtualJsonPaths
                 from fileSet in virtualFileSystemOptions.Value.FileSets
                 select fileSet.GetFileInfo($"{path}/{culture}.json");
